@@ -1,0 +1,10 @@
+namespace BusinessLayer
+{
+	public class tblBillMaster : _tblBillMaster
+	{
+		public tblBillMaster()
+		{
+		}
+       
+    }
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblCustomerDetails : _tblCustomerDetails
+	{
+		public tblCustomerDetails()
+		{
+		}      
+    }
+}

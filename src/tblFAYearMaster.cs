@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblFAYearMaster : _tblFAYearMaster
+	{
+		public tblFAYearMaster()
+		{
+		}
+	}
+}

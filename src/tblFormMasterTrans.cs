@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblFormMasterTrans : _tblFormMasterTrans
+	{
+		public tblFormMasterTrans()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblItemStatement : _tblItemStatement
+	{
+		public tblItemStatement()
+		{
+		}      
+    }
+}

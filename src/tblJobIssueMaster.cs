@@ -1,0 +1,23 @@
+namespace BusinessLayer
+{
+    using System.Data;
+    using System.Data.SqlTypes;
+    using System.Data.SqlClient;
+    using System.Windows.Forms;
+
+    public class tblJobIssueMaster : _tblJobIssueMaster
+    {
+        private string strQry = "";
+
+        public tblJobIssueMaster()
+        {
+        }
+
+        public DataTable getData(string KeyId,string vw)
+        {
+            strQry = "select * from " + vw + " where Rowid={0}";
+            this.LoadFromRawSql(strQry, KeyId);
+            return this.DefaultView.Table;
+        }
+    }
+}

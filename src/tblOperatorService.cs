@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblOperatorService : _tblOperatorService
+	{
+		public tblOperatorService()
+		{
+		}
+	}
+}

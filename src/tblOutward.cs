@@ -1,0 +1,10 @@
+namespace BusinessLayer
+{
+	public class tblOutward : _tblOutward
+	{
+		public tblOutward()
+		{
+		}
+       
+    }
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblUtilityConfigSettingsTrans : _tblUtilityConfigSettingsTrans
+	{
+		public tblUtilityConfigSettingsTrans()
+		{
+		}
+	}
+}
