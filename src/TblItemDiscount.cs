@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using BusinessLayer.BaseClass;
 namespace BusinessLayer
 {
     public class TblItemDiscount : _TblItemDiscount

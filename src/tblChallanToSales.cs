@@ -1,5 +1,4 @@
 using MyGeneration.dOOdads;
-using System.Windows.Forms;
 
 namespace BusinessLayer
 {

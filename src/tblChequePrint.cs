@@ -1,11 +1,8 @@
 using System.Data;
-using System.Windows.Forms;
 
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using BusinessLayer.BusinessEntity;
-using BusinessLayer.BusinessLogic;
 
 
 namespace BusinessLayer

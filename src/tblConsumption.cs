@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using MyGeneration.dOOdads;
-using System.Windows.Forms;
 
 namespace BusinessLayer
 {

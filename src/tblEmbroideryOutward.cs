@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using System.Windows.Forms;
 using MyGeneration.dOOdads;
 
 namespace BusinessLayer

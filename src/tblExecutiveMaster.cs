@@ -1,7 +1,6 @@
 using MyGeneration.dOOdads;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;	
 namespace BusinessLayer
 {
 	public class tblExecutiveMaster : _tblExecutiveMaster

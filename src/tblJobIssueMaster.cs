@@ -3,7 +3,6 @@ namespace BusinessLayer
     using System.Data;
     using System.Data.SqlTypes;
     using System.Data.SqlClient;
-    using System.Windows.Forms;
 
     public class tblJobIssueMaster : _tblJobIssueMaster
     {

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblBillNoFormat : _tblBillNoFormat
+	{
+		public tblBillNoFormat()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblCreditNote : _tblCreditNote
+	{
+		public tblCreditNote()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblDesignMaster : _tblDesignMaster
+	{
+		public tblDesignMaster()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblEmbroideryOutwardChallanToBill : _tblEmbroideryOutwardChallanToBill
+	{
+		public tblEmbroideryOutwardChallanToBill()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblInvoiceType : _tblInvoiceType
+	{
+		public tblInvoiceType()
+		{
+		}
+	}
+}

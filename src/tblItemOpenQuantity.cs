@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblItemOpenQuantity : _tblItemOpenQuantity
+	{
+		public tblItemOpenQuantity()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblJV : _tblJV
+	{
+		public tblJV()
+		{
+		}
+	}
+}

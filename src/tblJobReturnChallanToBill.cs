@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblJobReturnChallanToBill : _tblJobReturnChallanToBill
+	{
+		public tblJobReturnChallanToBill()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblProductionConsumption : _tblProductionConsumption
+	{
+		public tblProductionConsumption()
+		{
+		}
+	}
+}

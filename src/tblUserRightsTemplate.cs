@@ -1,0 +1,9 @@
+namespace BusinessLayer
+{
+	public class tblUserRightsTemplate : _tblUserRightsTemplate
+	{
+		public tblUserRightsTemplate()
+		{
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+
+namespace BusinessLayer.Tests
+{
+	/// <summary>
+	/// A fresh database file made from db/schema.sql through the stand-in.
+	/// </summary>
+	internal static class Database
+	{
+		public static string Create()
+		{
+			string directory = AppContext.BaseDirectory;
+			while (!File.Exists(Path.Combine(directory, "db", "schema.sql")))
+			{
+				directory = Path.GetDirectoryName(directory);
+			}
+			string file = Path.Combine(Path.GetTempPath(), "bl-test-" + Guid.NewGuid().ToString("N") + ".db");
+			string connectionString = "Data Source=" + file;
+			SqlServer.Server.RunScript(connectionString, File.ReadAllText(Path.Combine(directory, "db", "schema.sql")));
+			return connectionString;
+		}
+
+		public static T Entity<T>(string connectionString) where T : MyGeneration.dOOdads.BusinessEntity, new()
+		{
+			T entity = new T();
+			entity.ConnectionString = connectionString;
+			return entity;
+		}
+	}
+}
