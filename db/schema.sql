@@ -1460,6 +1460,41 @@ CREATE TABLE [V_HeadTrns] (
 )
 GO
 
+CREATE TABLE [tblUnit] (
+	[WrUnitId] decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[WrUnitName] nvarchar(50) NULL,
+	[WrUnitType] int NULL
+)
+GO
+
+CREATE VIEW [viewChequePrint] AS
+SELECT * FROM [tblChequePrint]
+GO
+
+CREATE VIEW [viewChequePrintTemplate] AS
+SELECT * FROM [tblChequePrintTemplate]
+GO
+
+CREATE VIEW [viewExecutiveMaster] AS
+SELECT * FROM [tblExecutiveMaster]
+GO
+
+CREATE VIEW [viewItemMaster] AS
+SELECT * FROM [tblItemMaster]
+GO
+
+CREATE VIEW [viewReportFormat] AS
+SELECT * FROM [tblReportFormat]
+GO
+
+CREATE VIEW [viewSMSConfiguration] AS
+SELECT * FROM [tblSMSConfig]
+GO
+
+CREATE VIEW [viewSMSTemplete] AS
+SELECT * FROM [tblSMSTemplete]
+GO
+
 CREATE PROCEDURE proc_tblAccountAddressLoadAll
 AS
 BEGIN
