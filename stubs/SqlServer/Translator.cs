@@ -443,7 +443,8 @@ namespace SqlServer
 				case "datediff":
 				case "datepart":
 				case "datename":
-					arguments[0] = "'" + ((ColumnReferenceExpression)call.Parameters[0]).MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant() + "'";
+					ScalarExpression part = call.Parameters[0];
+					arguments[0] = "'" + (part is ColumnReferenceExpression named ? named.MultiPartIdentifier.Identifiers[0].Value : ((Literal)part).Value).ToLowerInvariant() + "'";
 					return "tsql_" + name + "(" + string.Join(", ", arguments) + ")";
 				default:
 					throw new SqlServerException("The stand-in does not know the function " + name + ".");
