@@ -397,6 +397,10 @@ namespace SqlServer
 					return "coalesce(" + string.Join(", ", coalesce.Expressions.Select(this.Expression)) + ")";
 				case FunctionCall call:
 					return this.Function(call);
+				case RightFunctionCall right:
+					return "tsql_right(" + string.Join(", ", right.Parameters.Select(this.Expression)) + ")";
+				case LeftFunctionCall left:
+					return "tsql_left(" + string.Join(", ", left.Parameters.Select(this.Expression)) + ")";
 				default:
 					throw new SqlServerException("The stand-in does not run " + expression.GetType().Name + ".");
 			}
@@ -432,9 +436,6 @@ namespace SqlServer
 					return "tsql_getdate()";
 				case "scope_identity":
 					return "last_insert_rowid()";
-				case "right":
-				case "left":
-					return "tsql_" + name + "(" + string.Join(", ", arguments) + ")";
 				case "year":
 				case "month":
 				case "day":

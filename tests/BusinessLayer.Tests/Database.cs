@@ -21,6 +21,15 @@ namespace BusinessLayer.Tests
 			return connectionString;
 		}
 
+		public static T Add<T>(string connectionString, Action<T> set) where T : MyGeneration.dOOdads.BusinessEntity, new()
+		{
+			T entity = Entity<T>(connectionString);
+			entity.AddNew();
+			set(entity);
+			entity.Save();
+			return entity;
+		}
+
 		public static T Entity<T>(string connectionString) where T : MyGeneration.dOOdads.BusinessEntity, new()
 		{
 			T entity = new T();
