@@ -1467,6 +1467,19 @@ CREATE TABLE [tblUnit] (
 )
 GO
 
+CREATE TABLE [tblJobReturnTransaction] (
+	[RowId] decimal(18,0) IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[WrJobReturnRowId] decimal(18,0) NULL,
+	[WrItemId] decimal(18,0) NULL,
+	[WrDesignId] nvarchar(100) NULL,
+	[WrTotalPCS] decimal(18,2) NULL,
+	[WrRate] decimal(18,2) NULL,
+	[WrAmount] decimal(18,2) NULL,
+	[WrIssueTransactionRowId] decimal(18,0) NULL,
+	[WrInwardTransRowId] decimal(18,0) NULL
+)
+GO
+
 CREATE VIEW [viewChequePrint] AS
 SELECT * FROM [tblChequePrint]
 GO
