@@ -24,8 +24,7 @@ namespace SqlServer
 			connection.CreateFunction("tsql_in", (Func<object[], object>)In, true);
 			connection.CreateFunction("tsql_convert", (Func<object[], object>)ConvertTo, true);
 			connection.CreateFunction<object>("tsql_getdate", () => DateTime.Now.ToString(DateFormat, Invariant), false);
-			connection.CreateFunction<object, object, object>("tsql_right", (s, n) => Cut(s, n, true), true);
-			connection.CreateFunction<object, object, object>("tsql_left", (s, n) => Cut(s, n, false), true);
+			connection.CreateFunction<object, object, object>("tsql_right", Right, true);
 			connection.CreateFunction<string, object, object, object>("tsql_dateadd", DateAdd, true);
 			connection.CreateFunction<string, object, object, object>("tsql_datediff", DateDiff, true);
 			connection.CreateFunction<string, object, object>("tsql_datepart", DatePart, true);
@@ -120,15 +119,14 @@ namespace SqlServer
 			return unknown ? null : (object)0L;
 		}
 
-		private static object Cut(object value, object length, bool right)
+		private static object Right(object value, object length)
 		{
 			if (IsNull(value) || IsNull(length))
 			{
 				return null;
 			}
 			string text = Text(value, -1);
-			int n = Math.Min(text.Length, (int)Number(length));
-			return right ? text.Substring(text.Length - n) : text.Substring(0, n);
+			return text.Substring(text.Length - Math.Min(text.Length, (int)Number(length)));
 		}
 
 		private static string Text(object value, int scale)
@@ -143,9 +141,8 @@ namespace SqlServer
 		private static DateTime Date(object value)
 		{
 			string text = value.ToString().Trim();
-			string[] formats = { DateFormat, "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-ddTHH:mm:ss.FFFFFFF" };
 			DateTime date;
-			if (DateTime.TryParseExact(text, formats, Invariant, DateTimeStyles.None, out date) || DateTime.TryParse(text, Invariant, DateTimeStyles.None, out date))
+			if (DateTime.TryParseExact(text, new[] { DateFormat, "yyyyMMdd" }, Invariant, DateTimeStyles.None, out date) || DateTime.TryParse(text, Invariant, DateTimeStyles.None, out date))
 			{
 				return date;
 			}
@@ -178,11 +175,7 @@ namespace SqlServer
 							case 3: text = date.ToString("dd/MM/yy", Invariant); break;
 							case 103: text = date.ToString("dd/MM/yyyy", Invariant); break;
 							case 112: text = date.ToString("yyyyMMdd", Invariant); break;
-							case 101: text = date.ToString("MM/dd/yyyy", Invariant); break;
-							case 105: text = date.ToString("dd-MM-yyyy", Invariant); break;
-							case 23: text = date.ToString("yyyy-MM-dd", Invariant); break;
-							case 120: text = date.ToString("yyyy-MM-dd HH:mm:ss", Invariant); break;
-							default: text = date.ToString("MMM dd yyyy  h:mmtt", Invariant).Replace("  ", " "); break;
+							default: throw new SqlServerException("The stand-in knows the date styles 3, 103 and 112.");
 						}
 					}
 					else
@@ -193,36 +186,23 @@ namespace SqlServer
 					return length > 0 && text.Length > length ? text.Substring(0, length) : text;
 				case "decimal":
 				case "numeric":
-				case "money":
-					int scale = target == "money" ? 4 : IsNull(args[2]) ? 0 : (int)(long)args[2];
-					return Math.Round(Number(value), scale, MidpointRounding.AwayFromZero);
-				case "int":
-				case "bigint":
-				case "smallint":
-				case "tinyint":
-					return (long)Math.Truncate(Number(value));
-				case "float":
-				case "real":
-					return Number(value);
-				case "bit":
-					return Number(value) != 0 ? 1L : 0L;
+					return Math.Round(Number(value), IsNull(args[2]) ? 0 : (int)(long)args[2], MidpointRounding.AwayFromZero);
 				default:
-					return Date(value).ToString(DateFormat, Invariant);
+					throw new SqlServerException("The stand-in does not convert to " + target + ".");
 			}
 		}
 
-		private static int Part(string part)
+		/// <summary>
+		/// The date parts the project names: 'y' for year, 'm' for month, 'd' for day.
+		/// </summary>
+		private static char Part(string part)
 		{
 			switch (part)
 			{
-				case "year": case "yy": case "yyyy": return 0;
-				case "month": case "mm": case "m": return 1;
-				case "day": case "dd": case "d": case "dayofyear": case "dy": case "y": return 2;
-				case "week": case "wk": case "ww": return 3;
-				case "weekday": case "dw": return 4;
-				case "hour": case "hh": return 5;
-				case "minute": case "mi": case "n": return 6;
-				default: return 7;
+				case "year": case "yy": case "yyyy": return 'y';
+				case "month": case "mm": case "m": return 'm';
+				case "day": case "dd": case "d": return 'd';
+				default: throw new SqlServerException("The stand-in does not know the date part " + part + ".");
 			}
 		}
 
@@ -234,16 +214,7 @@ namespace SqlServer
 			}
 			DateTime date = Date(value);
 			int n = (int)Math.Truncate(Number(number));
-			switch (Part(part))
-			{
-				case 0: date = date.AddYears(n); break;
-				case 1: date = date.AddMonths(n); break;
-				case 3: date = date.AddDays(7 * n); break;
-				case 5: date = date.AddHours(n); break;
-				case 6: date = date.AddMinutes(n); break;
-				case 7: date = date.AddSeconds(n); break;
-				default: date = date.AddDays(n); break;
-			}
+			date = Part(part) == 'y' ? date.AddYears(n) : Part(part) == 'm' ? date.AddMonths(n) : date.AddDays(n);
 			return date.ToString(DateFormat, Invariant);
 		}
 
@@ -260,11 +231,8 @@ namespace SqlServer
 			DateTime b = Date(end);
 			switch (Part(part))
 			{
-				case 0: return (long)(b.Year - a.Year);
-				case 1: return (long)((b.Year - a.Year) * 12 + b.Month - a.Month);
-				case 5: return (long)(b - a).TotalHours;
-				case 6: return (long)(b - a).TotalMinutes;
-				case 7: return (long)(b - a).TotalSeconds;
+				case 'y': return (long)(b.Year - a.Year);
+				case 'm': return (long)((b.Year - a.Year) * 12 + b.Month - a.Month);
 				default: return (long)(b.Date - a.Date).TotalDays;
 			}
 		}
@@ -276,15 +244,7 @@ namespace SqlServer
 				return null;
 			}
 			DateTime date = Date(value);
-			switch (Part(part))
-			{
-				case 0: return (long)date.Year;
-				case 1: return (long)date.Month;
-				case 4: return (long)date.DayOfWeek + 1;
-				case 5: return (long)date.Hour;
-				case 6: return (long)date.Minute;
-				default: return (long)date.Day;
-			}
+			return (long)(Part(part) == 'y' ? date.Year : Part(part) == 'm' ? date.Month : date.Day);
 		}
 
 		private static object DateName(string part, object value)
@@ -293,13 +253,7 @@ namespace SqlServer
 			{
 				return null;
 			}
-			DateTime date = Date(value);
-			switch (Part(part))
-			{
-				case 1: return date.ToString("MMMM", Invariant);
-				case 4: return date.DayOfWeek.ToString();
-				default: return DatePart(part, value).ToString();
-			}
+			return Part(part) == 'm' ? Date(value).ToString("MMMM", Invariant) : DatePart(part, value).ToString();
 		}
 
 		public static object ToSqlite(object value)
@@ -315,16 +269,10 @@ namespace SqlServer
 					return flag ? 1L : 0L;
 				case decimal number:
 					return (double)number;
-				case float number:
-					return (double)number;
-				case double number:
-					return number;
-				case string text:
-					return text;
-				case IConvertible convertible when value is int || value is long || value is short || value is byte:
-					return convertible.ToInt64(Invariant);
+				case int number:
+					return (long)number;
 				default:
-					return value.ToString();
+					return value;
 			}
 		}
 
@@ -342,21 +290,12 @@ namespace SqlServer
 			{
 				case SqlDataTypeOption.Decimal:
 				case SqlDataTypeOption.Numeric:
-				case SqlDataTypeOption.Money:
-				case SqlDataTypeOption.Float:
-				case SqlDataTypeOption.Real:
 					return Number(value);
 				case SqlDataTypeOption.Int:
-				case SqlDataTypeOption.BigInt:
-				case SqlDataTypeOption.SmallInt:
-				case SqlDataTypeOption.TinyInt:
 					return (long)Math.Truncate(Number(value));
 				case SqlDataTypeOption.Bit:
-					return value is string text ? (text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Trim() == "1" ? 1L : 0L) : (Number(value) != 0 ? 1L : 0L);
+					return Number(value) != 0 ? 1L : 0L;
 				case SqlDataTypeOption.DateTime:
-				case SqlDataTypeOption.DateTime2:
-				case SqlDataTypeOption.SmallDateTime:
-				case SqlDataTypeOption.Date:
 					return Date(value).ToString(DateFormat, Invariant);
 				default:
 					return Text(value, -1);
@@ -369,22 +308,7 @@ namespace SqlServer
 			{
 				return DBNull.Value;
 			}
-			switch (type)
-			{
-				case DbType.Decimal:
-				case DbType.Currency:
-					return (decimal)Number(value);
-				case DbType.Int32:
-					return (int)Number(value);
-				case DbType.Int64:
-					return (long)Number(value);
-				case DbType.Boolean:
-					return Number(value) != 0;
-				case DbType.DateTime:
-					return Date(value);
-				default:
-					return Text(value, -1);
-			}
+			return type == DbType.Int32 ? (object)(int)Number(value) : (decimal)Number(value);
 		}
 
 		/// <summary>
@@ -418,8 +342,6 @@ namespace SqlServer
 			if (declared != null)
 			{
 				if (declared.StartsWith("FLOAT_DECIMAL", StringComparison.Ordinal)) return typeof(decimal);
-				if (declared == "FLOAT") return typeof(double);
-				if (declared == "BIGINT") return typeof(long);
 				if (declared == "INT") return typeof(int);
 				if (declared == "BIT") return typeof(bool);
 				if (declared == "DATETIME") return typeof(DateTime);

@@ -154,12 +154,6 @@ namespace SqlServer
 						this.Run(inner, text);
 					}
 					break;
-				case DeclareVariableStatement declare:
-					foreach (DeclareVariableElement element in declare.Declarations)
-					{
-						this.Variables[Server.VariableName(element.VariableName.Value)] = element.Value == null ? null : this.Scalar(element.Value);
-					}
-					break;
 				case SetVariableStatement set:
 					this.Variables[Server.VariableName(set.Variable.Name)] = this.Scalar(set.Expression);
 					break;

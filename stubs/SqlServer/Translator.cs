@@ -64,23 +64,11 @@ namespace SqlServer
 				case SqlDataTypeOption.Decimal:
 				case SqlDataTypeOption.Numeric:
 					return "FLOAT_DECIMAL_" + (arguments.Length > 0 ? arguments[0] : "18") + "_" + (arguments.Length > 1 ? arguments[1] : "0");
-				case SqlDataTypeOption.Money:
-					return "FLOAT_DECIMAL_19_4";
-				case SqlDataTypeOption.Float:
-				case SqlDataTypeOption.Real:
-					return "FLOAT";
-				case SqlDataTypeOption.BigInt:
-					return "BIGINT";
 				case SqlDataTypeOption.Int:
-				case SqlDataTypeOption.SmallInt:
-				case SqlDataTypeOption.TinyInt:
 					return "INT";
 				case SqlDataTypeOption.Bit:
 					return "BIT";
 				case SqlDataTypeOption.DateTime:
-				case SqlDataTypeOption.DateTime2:
-				case SqlDataTypeOption.SmallDateTime:
-				case SqlDataTypeOption.Date:
 					return "DATETIME";
 				default:
 					return "NVARCHAR";
@@ -98,14 +86,8 @@ namespace SqlServer
 					{
 						sql.Append(" (" + string.Join(", ", spec.Columns.Select(c => Name(c.MultiPartIdentifier.Identifiers.Last()))) + ")");
 					}
-					if (spec.InsertSource is ValuesInsertSource values)
-					{
-						sql.Append(" VALUES " + string.Join(", ", values.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select(this.Expression)) + ")")));
-					}
-					else
-					{
-						sql.Append(" " + this.Query(((SelectInsertSource)spec.InsertSource).Select));
-					}
+					ValuesInsertSource values = (ValuesInsertSource)spec.InsertSource;
+					sql.Append(" VALUES " + string.Join(", ", values.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select(this.Expression)) + ")")));
 					return sql.ToString();
 				case UpdateStatement update:
 					return "UPDATE " + this.Table(update.UpdateSpecification.Target) + " SET "
@@ -137,9 +119,7 @@ namespace SqlServer
 				case QueryParenthesisExpression parenthesis:
 					return this.Query(parenthesis.QueryExpression) + this.OrderBy(parenthesis.OrderByClause);
 				case BinaryQueryExpression binary:
-					string op = binary.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? "UNION"
-						: binary.BinaryQueryExpressionType == BinaryQueryExpressionType.Except ? "EXCEPT" : "INTERSECT";
-					return this.Arm(binary.FirstQueryExpression) + " " + op + (binary.All ? " ALL " : " ") + this.Arm(binary.SecondQueryExpression) + this.OrderBy(binary.OrderByClause);
+					return this.Arm(binary.FirstQueryExpression) + (binary.All ? " UNION ALL " : " UNION ") + this.Arm(binary.SecondQueryExpression) + this.OrderBy(binary.OrderByClause);
 				default:
 					throw new SqlServerException("The stand-in does not run " + query.GetType().Name + ".");
 			}
@@ -188,10 +168,6 @@ namespace SqlServer
 				{
 					sql.Append(" GROUP BY " + string.Join(", ", spec.GroupByClause.GroupingSpecifications.Select(g => this.GroupBy((ExpressionGroupingSpecification)g))));
 				}
-				if (spec.HavingClause != null)
-				{
-					sql.Append(" HAVING " + this.Condition(spec.HavingClause.SearchCondition));
-				}
 				sql.Append(this.OrderBy(spec.OrderByClause));
 				if (spec.TopRowFilter != null)
 				{
@@ -224,12 +200,9 @@ namespace SqlServer
 					string table = named.SchemaObject.BaseIdentifier.Value;
 					scope[named.Alias != null ? named.Alias.Value : table] = table;
 					break;
-				case JoinTableReference join:
+				case QualifiedJoin join:
 					CollectTables(join.FirstTableReference, scope);
 					CollectTables(join.SecondTableReference, scope);
-					break;
-				case JoinParenthesisTableReference parenthesis:
-					CollectTables(parenthesis.Join, scope);
 					break;
 			}
 		}
@@ -274,14 +247,8 @@ namespace SqlServer
 				case QueryDerivedTable derived:
 					return "(" + this.Query(derived.QueryExpression) + ") AS " + Name(derived.Alias);
 				case QualifiedJoin join:
-					string type = join.QualifiedJoinType == QualifiedJoinType.Inner ? " INNER JOIN "
-						: join.QualifiedJoinType == QualifiedJoinType.LeftOuter ? " LEFT JOIN "
-						: join.QualifiedJoinType == QualifiedJoinType.RightOuter ? " RIGHT JOIN " : " FULL JOIN ";
+					string type = join.QualifiedJoinType == QualifiedJoinType.LeftOuter ? " LEFT JOIN " : " INNER JOIN ";
 					return this.TableReference(join.FirstTableReference) + type + this.TableReference(join.SecondTableReference) + " ON " + this.Condition(join.SearchCondition);
-				case UnqualifiedJoin cross:
-					return this.TableReference(cross.FirstTableReference) + " CROSS JOIN " + this.TableReference(cross.SecondTableReference);
-				case JoinParenthesisTableReference parenthesis:
-					return "(" + this.TableReference(parenthesis.Join) + ")";
 				default:
 					throw new SqlServerException("The stand-in does not run " + reference.GetType().Name + ".");
 			}
@@ -299,8 +266,6 @@ namespace SqlServer
 					return "NOT (" + this.Condition(not.Expression) + ")";
 				case BooleanParenthesisExpression parenthesis:
 					return "(" + this.Condition(parenthesis.Expression) + ")";
-				case BooleanIsNullExpression isNull:
-					return this.Expression(isNull.Expression) + (isNull.IsNot ? " IS NOT NULL" : " IS NULL");
 				case InPredicate inPredicate:
 					string test = inPredicate.Subquery != null
 						? this.Expression(inPredicate.Expression) + " IN (" + this.Query(inPredicate.Subquery.QueryExpression) + ")"
@@ -312,8 +277,6 @@ namespace SqlServer
 					string range = "(tsql_cmp(" + this.Expression(between.FirstExpression) + ", " + this.Expression(between.SecondExpression) + ") >= 0 AND tsql_cmp("
 						+ this.Expression(between.FirstExpression) + ", " + this.Expression(between.ThirdExpression) + ") <= 0)";
 					return between.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? "NOT " + range : range;
-				case ExistsPredicate exists:
-					return "EXISTS (" + this.Query(exists.Subquery.QueryExpression) + ")";
 				default:
 					throw new SqlServerException("The stand-in does not run " + condition.GetType().Name + ".");
 			}
@@ -350,8 +313,6 @@ namespace SqlServer
 					return string.Join(".", column.MultiPartIdentifier.Identifiers.Skip(Math.Max(0, column.MultiPartIdentifier.Count - 2)).Select(Name));
 				case VariableReference variable:
 					return "@" + Server.VariableName(variable.Name);
-				case GlobalVariableExpression global when global.Name.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase):
-					return "last_insert_rowid()";
 				case StringLiteral text:
 					return "'" + text.Value.Replace("'", "''") + "'";
 				case NullLiteral _:
@@ -360,8 +321,8 @@ namespace SqlServer
 					return literal.Value.StartsWith(".") ? "0" + literal.Value : literal.Value;
 				case ParenthesisExpression parenthesis:
 					return "(" + this.Expression(parenthesis.Expression) + ")";
-				case UnaryExpression unary:
-					return (unary.UnaryExpressionType == UnaryExpressionType.Negative ? "-" : unary.UnaryExpressionType == UnaryExpressionType.Positive ? "+" : "~") + this.Expression(unary.Expression);
+				case UnaryExpression unary when unary.UnaryExpressionType == UnaryExpressionType.Negative:
+					return "-" + this.Expression(unary.Expression);
 				case BinaryExpression binary:
 					string first = this.Expression(binary.FirstExpression);
 					string second = this.Expression(binary.SecondExpression);
@@ -375,32 +336,20 @@ namespace SqlServer
 							return "(" + first + " * " + second + ")";
 						case BinaryExpressionType.Divide:
 							return "(" + first + " / " + second + ")";
-						case BinaryExpressionType.Modulo:
-							return "(" + first + " % " + second + ")";
 						default:
 							throw new SqlServerException("The stand-in does not run the operator " + binary.BinaryExpressionType + ".");
 					}
 				case SearchedCaseExpression searched:
 					return "CASE" + string.Concat(searched.WhenClauses.Select(w => " WHEN " + this.Condition(w.WhenExpression) + " THEN " + this.Expression(w.ThenExpression)))
 						+ (searched.ElseExpression != null ? " ELSE " + this.Expression(searched.ElseExpression) : "") + " END";
-				case SimpleCaseExpression simple:
-					string input = this.Expression(simple.InputExpression);
-					return "CASE" + string.Concat(simple.WhenClauses.Select(w => " WHEN tsql_cmp(" + input + ", " + this.Expression(w.WhenExpression) + ") = 0 THEN " + this.Expression(w.ThenExpression)))
-						+ (simple.ElseExpression != null ? " ELSE " + this.Expression(simple.ElseExpression) : "") + " END";
 				case ScalarSubquery subquery:
 					return "(" + this.Query(subquery.QueryExpression) + ")";
 				case ConvertCall convert:
 					return this.Convert(convert.DataType, convert.Parameter, convert.Style);
-				case CastCall cast:
-					return this.Convert(cast.DataType, cast.Parameter, null);
-				case CoalesceExpression coalesce:
-					return "coalesce(" + string.Join(", ", coalesce.Expressions.Select(this.Expression)) + ")";
 				case FunctionCall call:
 					return this.Function(call);
 				case RightFunctionCall right:
 					return "tsql_right(" + string.Join(", ", right.Parameters.Select(this.Expression)) + ")";
-				case LeftFunctionCall left:
-					return "tsql_left(" + string.Join(", ", left.Parameters.Select(this.Expression)) + ")";
 				default:
 					throw new SqlServerException("The stand-in does not run " + expression.GetType().Name + ".");
 			}
@@ -422,24 +371,10 @@ namespace SqlServer
 					return name + "(" + (call.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + string.Join(", ", arguments) + ")";
 				case "round":
 					return "round(" + arguments[0] + ", " + arguments[1] + ")";
-				case "abs":
-				case "upper":
-				case "lower":
-				case "ltrim":
-				case "rtrim":
-					return name + "(" + arguments[0] + ")";
-				case "len":
-					return "length(rtrim(" + arguments[0] + "))";
-				case "substring":
-					return "substr(" + string.Join(", ", arguments) + ")";
 				case "getdate":
 					return "tsql_getdate()";
 				case "scope_identity":
 					return "last_insert_rowid()";
-				case "year":
-				case "month":
-				case "day":
-					return "tsql_datepart('" + name + "', " + arguments[0] + ")";
 				case "dateadd":
 				case "datediff":
 				case "datepart":
@@ -453,7 +388,7 @@ namespace SqlServer
 		}
 
 		/// <summary>
-		/// CONVERT and CAST: the target type, its length or scale, the scale of a decimal column
+		/// CONVERT: the target type, its length or scale, the scale of a decimal column
 		/// being converted (so that text keeps its digits), the value and the style.
 		/// </summary>
 		private string Convert(DataTypeReference dataType, ScalarExpression value, ScalarExpression style)

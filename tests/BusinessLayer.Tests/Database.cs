@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 
 namespace BusinessLayer.Tests
@@ -19,6 +20,19 @@ namespace BusinessLayer.Tests
 			string connectionString = "Data Source=" + file;
 			SqlServer.Server.RunScript(connectionString, File.ReadAllText(Path.Combine(directory, "db", "schema.sql")));
 			return connectionString;
+		}
+
+		/// <summary>
+		/// Runs T-SQL for a table that no entity class maps, its values as @p0, @p1….
+		/// </summary>
+		public static void Execute(string connectionString, string sql, params object[] values)
+		{
+			SqlCommand command = new SqlCommand(sql);
+			for (int i = 0; i < values.Length; i++)
+			{
+				command.Parameters.AddWithValue("@p" + i, values[i]);
+			}
+			SqlServer.Server.Execute(connectionString, command);
 		}
 
 		public static T Add<T>(string connectionString, Action<T> set) where T : MyGeneration.dOOdads.BusinessEntity, new()

@@ -73,7 +73,7 @@ namespace BusinessLayer.Tests
 		[Fact]
 		public void LastRateAndSalesPurchaseLines()
 		{
-			SqlServer.Server.RunScript(this._db, "INSERT INTO tblUnit (WrUnitName, WrUnitType) VALUES ('Metre', 2)");
+			Database.Execute(this._db, "INSERT INTO tblUnit (WrUnitName, WrUnitType) VALUES (@p0, @p1)", "Metre", 2);
 			decimal item = Database.Add<tblItemMaster>(this._db, m => m.WrItemName = "Lace").RowId;
 			this.Line("SV", item, 4, 12.5m, 7, new DateTime(2024, 4, 20), "Red border");
 			this.Line("SV", item, 2, 10m, 7, new DateTime(2024, 4, 10), "Blue");

@@ -77,8 +77,8 @@ namespace BusinessLayer.Tests
 			decimal issue = Database.Add<tblJobIssueMaster>(this._db, m => { m.WrJobNo = 11; m.WrJobDate = new DateTime(2024, 4, 3); m.WrAccountId = account; m.WrJobWorkDepartmentId = department; }).RowId;
 			decimal issued = Database.Add<tblJobIssueTransaction>(this._db, t => { t.WrJobIssueRowId = issue; t.WrItemId = item; t.WrQty = 10; t.WrInwardTransRowId = tracked; }).RowId;
 			decimal jobReturn = Database.Add<tblJobReturnMaster>(this._db, m => { m.WrReturnJobNo = 12; m.WrBillNo = "B-5"; m.WrBillDate = new DateTime(2024, 4, 6); m.WrAccountId = account; m.WrFlag = "JR"; }).RowId;
-			SqlServer.Server.RunScript(this._db, "INSERT INTO tblJobReturnTransaction (WrJobReturnRowId, WrItemId, WrTotalPCS, WrIssueTransactionRowId, WrInwardTransRowId) VALUES ("
-				+ jobReturn + ", " + item + ", 10, " + issued + ", " + tracked + ")");
+			Database.Execute(this._db, "INSERT INTO tblJobReturnTransaction (WrJobReturnRowId, WrItemId, WrTotalPCS, WrIssueTransactionRowId, WrInwardTransRowId) VALUES (@p0, @p1, @p2, @p3, @p4)",
+				jobReturn, item, 10m, issued, tracked);
 			decimal outward = Database.Add<tblEmbroideryOutward>(this._db, m => { m.WrBillNo = "O-9"; m.WrBillDate = new DateTime(2024, 4, 8); m.WrCrAccountId = account; m.WrFlag = "EOW"; }).RowId;
 			Database.Add<tblEmbroideryOutwardTransaction>(this._db, t => { t.WrOutwardId = outward; t.WrInwardTransRowId = tracked; t.WrItemId = item; t.WrTotalQty = 10; });
 

@@ -46,11 +46,14 @@ namespace BusinessLayer.Tests
 
 				PropertyInfo last = columns[columns.Length - 1];
 				last.SetValue(loaded, Sample(last.PropertyType, 0, 1));
+				PropertyInfo cleared = type.GetProperty("s_" + columns[0].Name);
+				if (columns.Length > 1) cleared.SetValue(loaded, string.Empty);
 				loaded.Save();
 				BusinessEntity changed = (BusinessEntity)Activator.CreateInstance(type);
 				changed.ConnectionString = db;
 				loadByKey.Invoke(changed, new[] { id });
 				Assert.Equal(Sample(last.PropertyType, 0, 1), last.GetValue(changed));
+				if (columns.Length > 1) Assert.Equal(string.Empty, cleared.GetValue(changed));
 				Assert.True((bool)type.GetMethod("LoadAll").Invoke(changed, null));
 
 				changed.MarkAsDeleted();
