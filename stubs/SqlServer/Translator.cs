@@ -116,8 +116,6 @@ namespace SqlServer
 			{
 				case QuerySpecification spec:
 					return this.Specification(spec);
-				case QueryParenthesisExpression parenthesis:
-					return this.Query(parenthesis.QueryExpression) + this.OrderBy(parenthesis.OrderByClause);
 				case BinaryQueryExpression binary:
 					return this.Arm(binary.FirstQueryExpression) + (binary.All ? " UNION ALL " : " UNION ") + this.Arm(binary.SecondQueryExpression) + this.OrderBy(binary.OrderByClause);
 				default:
@@ -131,13 +129,8 @@ namespace SqlServer
 		/// </summary>
 		private string Arm(QueryExpression query)
 		{
-			QueryExpression inner = query;
-			while (inner is QueryParenthesisExpression parenthesis && parenthesis.OrderByClause == null)
-			{
-				inner = parenthesis.QueryExpression;
-			}
-			bool ordered = inner.OrderByClause != null || (inner is QuerySpecification spec && spec.TopRowFilter != null) || inner is QueryParenthesisExpression;
-			return ordered || inner is BinaryQueryExpression ? "SELECT * FROM (" + this.Query(inner) + ")" : this.Query(inner);
+			bool ordered = query.OrderByClause != null || (query is QuerySpecification spec && spec.TopRowFilter != null);
+			return ordered ? "SELECT * FROM (" + this.Query(query) + ")" : this.Query(query);
 		}
 
 		private string Specification(QuerySpecification spec)
