@@ -12,56 +12,51 @@ namespace BusinessLayer.Tests
 
 		private decimal Account(string name, string address2)
 		{
-			tblAccountMaster account = Database.Entity<tblAccountMaster>(this._db);
-			account.AddNew();
-			account.WrAccountName = name;
-			account.WrAddress1 = "12 Ring Rd";
-			if (address2 != null) account.WrAddress2 = address2;
-			account.WrCity = "Surat";
-			account.WrState = "Gujarat";
-			account.Save();
-			return account.RowId;
+			return Database.Add<tblAccountMaster>(this._db, account =>
+			{
+				account.WrAccountName = name;
+				account.WrAddress1 = "12 Ring Rd";
+				if (address2 != null) account.WrAddress2 = address2;
+				account.WrCity = "Surat";
+				account.WrState = "Gujarat";
+			}).RowId;
 		}
 
 		private decimal Transaction(string module, decimal party, decimal amount, string invoice, DateTime date, string bank)
 		{
-			tblAccountTransaction trans = Database.Entity<tblAccountTransaction>(this._db);
-			trans.AddNew();
-			trans.WrModule = module;
-			trans.WrCrAccountId = module == "PG" ? party : this._cash;
-			trans.WrDrAccountId = module == "PG" ? this._cash : party;
-			trans.WrDrAmount = amount;
-			trans.WrInvoiceNo = invoice;
-			trans.WrTransactionDate = date;
-			trans.WrTransactionType = 1;
-			trans.WrCompanyId = 1;
-			trans.WrYearId = 1;
-			if (bank != null)
+			return Database.Add<tblAccountTransaction>(this._db, trans =>
 			{
-				trans.WrBankName = bank;
-				trans.WrChequeNo = "111";
-			}
-			trans.Save();
-			return trans.RowId;
+				trans.WrModule = module;
+				trans.WrCrAccountId = module == "PG" ? party : this._cash;
+				trans.WrDrAccountId = module == "PG" ? this._cash : party;
+				trans.WrDrAmount = amount;
+				trans.WrInvoiceNo = invoice;
+				trans.WrTransactionDate = date;
+				trans.WrTransactionType = 1;
+				trans.WrCompanyId = 1;
+				trans.WrYearId = 1;
+				if (bank != null)
+				{
+					trans.WrBankName = bank;
+					trans.WrChequeNo = "111";
+				}
+			}).RowId;
 		}
 
 		private void Settle(decimal transaction, decimal bill, decimal amount, bool jv)
 		{
-			tblBillSattelment settlement = Database.Entity<tblBillSattelment>(this._db);
-			settlement.AddNew();
-			settlement.WrAccountTransId = transaction;
-			settlement.WrBillMasterRowId = bill;
-			settlement.WrAmount = amount;
-			settlement.WrIsJV = jv;
-			settlement.Save();
+			Database.Add<tblBillSattelment>(this._db, settlement =>
+			{
+				settlement.WrAccountTransId = transaction;
+				settlement.WrBillMasterRowId = bill;
+				settlement.WrAmount = amount;
+				settlement.WrIsJV = jv;
+			});
 		}
 
 		public PaymentReportTests()
 		{
-			tblCompanyMaster company = Database.Entity<tblCompanyMaster>(this._db);
-			company.AddNew();
-			company.WrCompanyName = "Shree Embroidery";
-			company.Save();
+			Database.Add<tblCompanyMaster>(this._db, company => company.WrCompanyName = "Shree Embroidery");
 			this._asha = this.Account("Asha", "Near Gate");
 			this._bharat = this.Account("Bharat", null);
 			this._cash = this.Account("Cash", null);
@@ -70,19 +65,19 @@ namespace BusinessLayer.Tests
 			this.Transaction("PG", this._asha, 200m, "3", new DateTime(2024, 5, 15), null);
 			this.Transaction("PRC", this._asha, 700m, "4", new DateTime(2024, 4, 12), null);
 
-			tblBillMaster bill = Database.Entity<tblBillMaster>(this._db);
-			bill.AddNew();
-			bill.WrMasterId = 1;
-			bill.WrBillNo = "S-1";
-			bill.WrBillDate = new DateTime(2024, 4, 1);
-			bill.WrNetAmount = 500m;
-			bill.Save();
-			tblJV jv = Database.Entity<tblJV>(this._db);
-			jv.AddNew();
-			jv.WrInvoiceNo = 5m;
-			jv.WrTransactionDate = new DateTime(2024, 4, 5);
-			jv.WrAmount = 100m;
-			jv.Save();
+			tblBillMaster bill = Database.Add<tblBillMaster>(this._db, b =>
+			{
+				b.WrMasterId = 1;
+				b.WrBillNo = "S-1";
+				b.WrBillDate = new DateTime(2024, 4, 1);
+				b.WrNetAmount = 500m;
+			});
+			tblJV jv = Database.Add<tblJV>(this._db, j =>
+			{
+				j.WrInvoiceNo = 5m;
+				j.WrTransactionDate = new DateTime(2024, 4, 5);
+				j.WrAmount = 100m;
+			});
 			this.Settle(this._firstPayment, bill.RowId, 400m, false);
 			this.Settle(this._firstPayment, jv.RowId, 100m, true);
 		}
