@@ -41,7 +41,7 @@ namespace BusinessLayer
  tBillMas.WrModule AS BillMasModule, tBillMas.WrType, tBillMas.WrDueDays, tAcTrns.WrYearId, tAcTrns.WrCompanyId 
  FROM tblAccountTransaction AS tAcTrns INNER JOIN 
  tblBillSattelment AS tBillStl ON tAcTrns.RowId = tBillStl.WrAccountTransId INNER JOIN 
- tblBillMaster AS tBillMas ON tBillStl.WrBillMasterRowId = tBillMas.WrMasterId INNER JOIN 
+ tblBillMaster AS tBillMas ON tBillStl.WrBillMasterRowId = tBillMas.RowId INNER JOIN 
  tblAccountMaster AS tStlAcMas ON tAcTrns.WrCrAccountId = tStlAcMas.RowId INNER JOIN 
  tblAccountMaster AS tAcMas ON tAcTrns.WrDrAccountId = tAcMas.RowId 
  WHERE     (tAcTrns.WrModule = 'PG') and tAcTrns.RowId=" + KeyId + @" ";

@@ -67,7 +67,7 @@ namespace BusinessLayer.Tests
 
 			tblBillMaster bill = Database.Add<tblBillMaster>(this._db, b =>
 			{
-				b.WrMasterId = 1;
+				b.WrMasterId = 7;
 				b.WrBillNo = "S-1";
 				b.WrBillDate = new DateTime(2024, 4, 1);
 				b.WrNetAmount = 500m;
@@ -90,6 +90,7 @@ namespace BusinessLayer.Tests
 			Assert.Equal("Asha", payment.Rows[0]["WrAccountName"]);
 			Assert.Equal("Cash", payment.Rows[0]["WrMainAccountName"]);
 			Assert.Equal("10/04/2024", payment.Rows[0]["WrTransactionDate"]);
+			Assert.Equal("S-1", payment.Rows[0]["wrBillNo"]);
 
 			DataTable parties = Database.Entity<tblAccountTransaction>(this._db).getPartyList("pg", "1", "1");
 			Assert.Equal(new[] { "Asha", "Bharat", "Asha" }, parties.Select("", "RowId").Select(r => (string)r["AccountName"]));
