@@ -53,9 +53,9 @@ namespace BusinessLayer
             // top 20 then picks from both lists. UNION drops rows whose name, amount and module
             // all match.
             strQry = "select top 20 t.wrAccountName, t.amount, t.WrModule from \n "
-                    + "(select top 20  wrAccountName,amount ,WrModule \n from ( select wraccountid,round(sum(WrNetAmount),0) Amount ,WrModule \n from tblbillmaster where wrmodule='sv' and wrcompanyid={0} and wrYearId={1} and convert(varchar,WrBillDate,112) between {2} and {3} group by wraccountid,WrModule )  \n tbl "
-                    + " inner join tblAccountMaster on tblAccountMaster.rowid=tbl.wraccountid   \n order by amount desc \n union \n select top 20  wrAccountName,amount, WrModule  \n from ( select wraccountid,round(sum(WrNetAmount),0) Amount,WrModule  \n from tblbillmaster where wrmodule='eow' and wrcompanyid={0} and wrYearId={1}  and convert(varchar,WrBillDate,112) between {2} and {3} group by wraccountid,WrModule )  \n tbl "
-                    + " inner join tblAccountMaster on tblAccountMaster.rowid=tbl.wraccountid   \n order by amount desc)  \n as t order by t.amount desc";
+                    + "(select * from (select top 20  wrAccountName,amount ,WrModule \n from ( select wraccountid,round(sum(WrNetAmount),0) Amount ,WrModule \n from tblbillmaster where wrmodule='sv' and wrcompanyid={0} and wrYearId={1} and convert(varchar,WrBillDate,112) between {2} and {3} group by wraccountid,WrModule )  \n tbl "
+                    + " inner join tblAccountMaster on tblAccountMaster.rowid=tbl.wraccountid   \n order by amount desc) a \n union \n select * from (select top 20  wrAccountName,amount, WrModule  \n from ( select wraccountid,round(sum(WrNetAmount),0) Amount,WrModule  \n from tblbillmaster where wrmodule='eow' and wrcompanyid={0} and wrYearId={1}  and convert(varchar,WrBillDate,112) between {2} and {3} group by wraccountid,WrModule )  \n tbl "
+                    + " inner join tblAccountMaster on tblAccountMaster.rowid=tbl.wraccountid   \n order by amount desc) b)  \n as t order by t.amount desc";
 
             base.LoadFromRawSql(strQry, CompanyId ?? "", YearId ?? "", startdt ?? "", enddt ?? "");
             return base.DefaultView.Table;

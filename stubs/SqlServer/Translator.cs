@@ -124,13 +124,17 @@ namespace SqlServer
 		}
 
 		/// <summary>
-		/// SQLite allows no ORDER BY or LIMIT on one arm of a UNION, so such an arm becomes a
-		/// derived table of its own.
+		/// T-SQL allows no ORDER BY on one arm of a UNION. SQLite allows no LIMIT there either, so
+		/// an arm with TOP becomes a derived table of its own.
 		/// </summary>
 		private string Arm(QueryExpression query)
 		{
-			bool ordered = query.OrderByClause != null || (query is QuerySpecification spec && spec.TopRowFilter != null);
-			return ordered ? "SELECT * FROM (" + this.Query(query) + ")" : this.Query(query);
+			if (query.OrderByClause != null)
+			{
+				throw new SqlServerException("Incorrect syntax near the keyword 'union'.");
+			}
+			bool limited = query is QuerySpecification spec && spec.TopRowFilter != null;
+			return limited ? "SELECT * FROM (" + this.Query(query) + ")" : this.Query(query);
 		}
 
 		private string Specification(QuerySpecification spec)
