@@ -16,19 +16,11 @@ namespace BusinessLayer
 
         public DataTable getData(string KeyId, string vw)
         {
-            strQry = "select * from " + QuoteName(vw) + " where RowId = @KeyId";
+            strQry = "select * from " + tblEmbroideryOutward.QuoteObjectName(vw) + " where RowId = @KeyId";
             ListDictionary parameters = new ListDictionary();
             parameters.Add("@KeyId", KeyId);
             LoadFromSql(strQry, parameters, CommandType.Text);
             return base.DefaultView.Table;
-        }
-
-        private static string QuoteName(string name)
-        {
-            string[] parts = name.Split('.');
-            for (int i = 0; i < parts.Length; i++)
-                parts[i] = "[" + parts[i].Trim().TrimStart('[').TrimEnd(']').Replace("]", "]]") + "]";
-            return string.Join(".", parts);
         }
 
         public DataTable getDataAddRemarks(string JobNo, string CompanyId, string YearId)

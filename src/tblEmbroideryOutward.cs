@@ -20,7 +20,7 @@ namespace BusinessLayer
             return this.DefaultView.Table;
         }
 
-        private static string QuoteObjectName(string name)
+        internal static string QuoteObjectName(string name)
         {
             // Split on '.' allows schema-qualified views like dbo.vwName.
             string[] parts = name.Split('.');

@@ -14,19 +14,9 @@ namespace BusinessLayer
 
         public DataTable getData(string KeyId,string vw)
         {
-            strQry = "select * from " + QuoteName(vw) + " where Rowid={0}";
+            strQry = "select * from " + tblEmbroideryOutward.QuoteObjectName(vw) + " where Rowid={0}";
             this.LoadFromRawSql(strQry, KeyId);
             return this.DefaultView.Table;
-        }
-
-        private static string QuoteName(string name)
-        {
-            string[] parts = name.Split('.');
-            for (int i = 0; i < parts.Length; i++)
-            {
-                parts[i] = "[" + parts[i].Trim().Trim('[', ']').Replace("]", "]]") + "]";
-            }
-            return string.Join(".", parts);
         }
     }
 }
